@@ -8,18 +8,18 @@ namespace ListsApp
     {
         static void Main(string[] args)
         {
-            List<Product> myProduct = new List<Product>()
+            List<Product> products = new List<Product>()
             {
                 new Product() {Name = "Apple", Price = 0.80},
                 new Product() {Name = "Banana", Price = 0.3},
                 new Product() {Name = "Cherry", Price = 3.8}
             };
             // Add appends, so this product prints fourth, after the three from the initializer.
-            myProduct.Add(new Product() { Name = "Berries", Price = 2.99 });
+            products.Add(new Product() { Name = "Berries", Price = 2.99 });
 
             Console.WriteLine("Available Products: ");
             //variable(name) of type datatype in collection
-            foreach (Product c in myProduct)
+            foreach (Product c in products)
             {
                 Console.WriteLine($"Product name: {c.Name} for {c.Price}")               ;  
             }
