@@ -19,9 +19,9 @@ namespace ListsApp
 
             Console.WriteLine("Available Products: ");
             //variable(name) of type datatype in collection
-            foreach (Product c in products)
+            foreach (Product product in products)
             {
-                Console.WriteLine($"Product name: {c.Name} for {c.Price}")               ;  
+                Console.WriteLine($"Product name: {product.Name} for {product.Price}")               ;  
             }
 
 
